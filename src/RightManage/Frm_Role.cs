@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+using Frame;
+using Parameters;
+
+namespace RightManage
+{
+    public partial class Frm_Role : FrmEdit_QueryBase
+    {
+        public Frm_Role()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Handler with an empty body; the event it is wired to does nothing here.
+        /// </summary>
+        private void ShowRecord同事更新主界面(object sender, EventArgs e)
+        {
+        }
+    }
+}
