@@ -22,13 +22,13 @@ namespace Parameters
         }
 
         //获取所有的记录
-        public DataSet SelectAll()
+        public override DataSet SelectAll()
         {
             return AllMenuInXML();
         }
 
         //根据条件查询
-        public DataSet SelectByCondition(string strQuery)
+        public override DataSet SelectByCondition(string strQuery)
         {
             return SelectRightMain(strQuery);
         }
@@ -71,5 +71,22 @@ namespace Parameters
             return SelectRightMain(null);
         }
 
+        public DataSet SelectRightMain(string strQuery)
+        {
+            return base.SelectByCondition(strQuery);
+        }
+
+        public DataSet SelectOperatorRightByCond(string strOperatorID, string strCondition, bool bln强制读取)
+        {
+            // Reads are always fresh.
+            return Select("SELECT * FROM [Right] WHERE 权限ID IN (SELECT 权限ID FROM [OperatorRight] WHERE 操作员ID = @0) AND ("
+                + (strCondition ?? "1") + ")", strOperatorID);
+        }
+
+        public DataSet SelectRoleRightByCond(string strRoleID, string strCondition)
+        {
+            return Select("SELECT * FROM [Right] WHERE 权限ID IN (SELECT 权限ID FROM [RoleRight] WHERE 角色ID = @0) AND ("
+                + (strCondition ?? "1") + ")", strRoleID);
+        }
     }
 }
