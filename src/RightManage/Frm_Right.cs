@@ -23,6 +23,13 @@ namespace RightManage
             e.Effect = DragDropEffects.Move;
         }
 
-
+        private void InitializeComponent()
+        {
+            m_db = new db_Right();
+            Text = "权限";
+            dataGridView1.AllowDrop = true;
+            dataGridView1.DragEnter += dataGridView1_DragEnter;
+            dataGridView1.DragDrop += dataGridView1_DragDrop;
+        }
     }
 }

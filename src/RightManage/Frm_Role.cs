@@ -18,5 +18,11 @@ namespace RightManage
         private void ShowRecord同事更新主界面(object sender, EventArgs e)
         {
         }
+
+        private void InitializeComponent()
+        {
+            m_db = new db_Role();
+            Text = "角色";
+        }
     }
 }
