@@ -23,11 +23,11 @@ namespace RightManage
 
         private void ShowCurrentOperatorStatus(int intIndex)
         {
-            // Passes the row index straight through to ShowCurrentOperatorStatus_1.
-            ShowCurrentOperatorStatus_1(intIndex);
+            // Passes the row index straight through to ShowOperatorRights.
+            ShowOperatorRights(intIndex);
         }
 
-        private void ShowCurrentOperatorStatus_1(int intIndex)
+        private void ShowOperatorRights(int intIndex)
         {
             dataGridSingle2.DataSource = new db_Right().SelectAllByOperator_强制读取(dataGridSingle1[0, intIndex].Value.ToString()).Tables[0].DefaultView;
         }
