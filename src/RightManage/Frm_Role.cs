@@ -15,7 +15,7 @@ namespace RightManage
         /// <summary>
         /// Handler with an empty body; the event it is wired to does nothing here.
         /// </summary>
-        private void ShowRecord同事更新主界面(object sender, EventArgs e)
+        private void ShowRecord同时更新主界面(object sender, EventArgs e)
         {
         }
 
